@@ -26,6 +26,7 @@ namespace LocalDataLog
             this.txtHelp.ReadOnly = true;
             this.txtHelp.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.txtHelp.TabIndex = 0;
+            this.txtHelp.TabStop = false;
             this.txtHelp.Text = "Check \"Enable Local Data Log\" to log tag values into CSV files on the PAC.\r\n\r\n" +
                 "Step1. Log Setting\r\n" +
                 "Scan Interval (sec.): how often the tags are sampled, 1 to 600 seconds. Type the number and press Enter.\r\n" +
