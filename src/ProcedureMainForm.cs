@@ -111,8 +111,8 @@ namespace LocalDataLog
                 cmbLogPath.SelectedIndex = 0;
             else
             {
-                // The path text is set before index 2 is chosen. Choosing index 2 only shows the
-                // box, while the text's TextChanged is what stores the path.
+                // The path text is set before index 2 is chosen. Choosing index 2 shows the box,
+                // and the text's TextChanged and the index change both store the same path.
                 txtLogPath.Text = sValue;
                 cmbLogPath.SelectedIndex = 2;
             }
@@ -522,11 +522,13 @@ namespace LocalDataLog
         //選取不同的log目錄
         private void cmbLogPath_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is FTP Root, 1 is Runtime Root and 2 is a manual path. Choosing 2 stores no
-            // path until the text box changes.
+            // Index 0 is FTP Root, 1 is Runtime Root and 2 is a manual path. Choosing 2 stores the
+            // path already in the text box, if any; later changes to the box store it again.
             if (cmbLogPath.SelectedIndex == 2)  //如果選2，則顯示txtLogPath
             {
                 txtLogPath.Visible = true;
+                if (txtLogPath.Text != "")
+                    _project.SetProcedure("LogPath", txtLogPath.Text);
             }
             else
             {
@@ -654,8 +656,9 @@ namespace LocalDataLog
             // handlers.
             _project.SetProcedure("ScanInterval", txtScanInter.Value.AsString);
 
-            // With no record time selected, SelectedIndex is -1 and the indexer throws.
-            _project.SetProcedure("RecordTime", cmbRecordTime.Items[cmbRecordTime.SelectedIndex].ToString());
+            // With no record time selected, SelectedIndex is -1 and the stored record time is kept.
+            if (cmbRecordTime.SelectedIndex > -1)
+                _project.SetProcedure("RecordTime", cmbRecordTime.Items[cmbRecordTime.SelectedIndex].ToString());
 
             if (cmbLogPath.SelectedIndex == 2)
                 _project.SetProcedure("LogPath", txtLogPath.Text);

@@ -122,8 +122,14 @@ namespace LocalDataLog.Tests
                     dialog.DialogResult = DialogResult.Cancel;
             };
             timer.Start();
-            Find<Button>(button).PerformClick();
-            timer.Dispose();
+            try
+            {
+                Find<Button>(button).PerformClick();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
             return seen.Count;
         }
 
@@ -228,6 +234,13 @@ namespace LocalDataLog.Tests
                 _project.SetProcedure(field, "");
             Click("btSetting");
             Assert.Equal(new[] { "120", "8", "/data/log" }, fields.Select(Setting));
+
+            _form.Close();
+            _project.SetProcedure("RecordTime", "3");
+            _project.Save();
+            Open();
+            Click("btSetting");
+            Assert.Equal(new[] { "120", "3", "/data/log" }, fields.Select(Setting));
         }
 
         [Fact]
