@@ -365,12 +365,12 @@ namespace LocalDataLog
         //按建立New Header按鈕
         private void btNewHeader_Click(object sender, EventArgs e)
         {
-            ListView.SelectedIndexCollection indices1 = lvFile.SelectedIndices;
-            ListView.SelectedIndexCollection indices2 = lstTagView.SelectedIndices;
+            ListView.SelectedIndexCollection fileIndices = lvFile.SelectedIndices;
+            ListView.SelectedIndexCollection tagIndices = lstTagView.SelectedIndices;
             // Both a log file and a tag must be selected.
-            if (indices2.Count == 1 && indices1.Count == 1)      //選取一個Log File與一個Tag
+            if (tagIndices.Count == 1 && fileIndices.Count == 1)      //選取一個Log File與一個Tag
             {
-                string sHeader = lstTagView.Items[indices2[0]].SubItems[0].Text;
+                string sHeader = lstTagView.Items[tagIndices[0]].SubItems[0].Text;
                 string sColumnType="";
                 if (cmbTagType.Text == "AO Tags") sColumnType = "HoldingRegister";
                 else if (cmbTagType.Text == "AI Tags") sColumnType = "InputRegister";
@@ -388,8 +388,8 @@ namespace LocalDataLog
                 }
                 RefreshPreview();
             }
-            else if (indices1.Count == 0) MessageBox.Show("Select a file to add header.");
-            else if (indices2.Count == 0) MessageBox.Show("Select a tag to add header.");
+            else if (fileIndices.Count == 0) MessageBox.Show("Select a file to add header.");
+            else if (tagIndices.Count == 0) MessageBox.Show("Select a tag to add header.");
         }
         //按刪除Header按鈕
         private void btDelHeader_Click(object sender, EventArgs e)
