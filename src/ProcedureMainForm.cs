@@ -241,22 +241,22 @@ namespace LocalDataLog
             {
                 string sName = form.txtName.Text;
                 //檢查檔名
-                System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
-                System.Text.RegularExpressions.Regex reg1 = new System.Text.RegularExpressions.Regex(@"\s");
+                System.Text.RegularExpressions.Regex regDigit = new System.Text.RegularExpressions.Regex(@"^[0-9]+$");
+                System.Text.RegularExpressions.Regex regWhitespace = new System.Text.RegularExpressions.Regex(@"\s");
                 // Empty is checked before Substring(0, 1), which would throw on an empty string.
                 if (sName == "")
                 {
                     MessageBox.Show("Table name can't not be null.");
                     return;
                 }
-                // A leading digit is rejected. The \s pattern in reg1 rejects any whitespace, not
-                // only spaces.
-                if (reg.IsMatch(sName.Substring(0, 1)))
+                // A leading digit is rejected. The \s pattern in regWhitespace rejects any
+                // whitespace, not only spaces.
+                if (regDigit.IsMatch(sName.Substring(0, 1)))
                 {
                     MessageBox.Show("Table name should be started with letter." + sName.Substring(0, 1));
                     return;
                 }
-                if (reg1.IsMatch(sName))
+                if (regWhitespace.IsMatch(sName))
                 {
                     MessageBox.Show("Table name can't include a space.");
                     return;
@@ -308,7 +308,7 @@ namespace LocalDataLog
                 {
                     string sName = form.txtName.Text;
                     //檢查檔名
-                    System.Text.RegularExpressions.Regex reg = new System.Text.RegularExpressions.Regex(@"^[A-Za-z]+$");
+                    System.Text.RegularExpressions.Regex regLetter = new System.Text.RegularExpressions.Regex(@"^[A-Za-z]+$");
                     if (sName == "")
                     {
                         MessageBox.Show("File name can't not be null.");
@@ -316,7 +316,7 @@ namespace LocalDataLog
                     }
                     // On rename the first character must be an ASCII letter, and only the space
                     // character is checked, not other whitespace.
-                    if (!reg.IsMatch(sName.Substring(0, 1)))
+                    if (!regLetter.IsMatch(sName.Substring(0, 1)))
                     {
                         MessageBox.Show("File name should be started with letter.");
                         return;
