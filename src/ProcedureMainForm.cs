@@ -612,13 +612,13 @@ namespace LocalDataLog
                 if (_config.GetSetting("Language").IndexOf("Traditional Chinese.ini") > -1)
                 {
                     path += "\\eLogger_UserManual_cht.pdf";
-                    pReader.StartInfo.Arguments = "/A \"page=" + 41 + "=OpenActions\" \"" + path + "\"";
+                    pReader.StartInfo.Arguments = "/A \"page=41=OpenActions\" \"" + path + "\"";
                 }
 
                 else
                 {
                     path += "\\eLogger_UserManual_En.pdf";
-                    pReader.StartInfo.Arguments = "/A \"page=" + 43 + "=OpenActions\" \"" + path + "\"";
+                    pReader.StartInfo.Arguments = "/A \"page=43=OpenActions\" \"" + path + "\"";
                 }
 
                 // If AcroRd32.exe cannot be started, Start throws and the catch block is used
